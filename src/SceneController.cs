@@ -1,0 +1,15 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+public partial class SceneController : MonoBehaviour
+{
+    /// <summary>
+    /// LoadScene is single mode, so the current scene is unloaded first.
+    /// </summary>
+    public void LoadScene ()
+    {
+        // 現在のシーンを破棄し、指定したシーンを読込む
+        SceneManager.LoadScene (sceneName);
+    }
+}
