@@ -3,8 +3,11 @@ using UnityEngine.Audio;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
-public partial class CastOff : MonoBehaviour
+public partial class CastOff : MonoBehaviour, IPointerDownHandler
 {
+    public AudioSource buttonSE;
+    public GameObject[] gameObject;
+
     /// <summary>
     /// Plays the click sound before hiding, so the sound starts even if buttonSE sits on one of the
     /// hidden objects.

@@ -4,6 +4,8 @@ using UnityEngine.UI;
 
 public partial class SceneController : MonoBehaviour
 {
+    public string sceneName;
+
     /// <summary>
     /// LoadScene is single mode, so the current scene is unloaded first.
     /// </summary>
